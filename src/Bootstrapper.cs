@@ -1,6 +1,6 @@
 using System.Windows;
 using Microsoft.Practices.Composite.Modularity;
-using Microsoft.Practices.Unity;
+using Unity;
 using Cinch;
 
 using Microsoft.Practices.Composite.Regions;
