@@ -46,17 +46,17 @@ namespace CinchAndPrismRegions
             // Resolved on each call from the service provider; this only works once
             // Bootstrapper.CreateShell has added IViewManager, which happens before the Shell is
             // built.
-            IViewManager vm = Resolve<IViewManager>();
+            IViewManager viewManager = Resolve<IViewManager>();
             // View1 is built from its type, so each command run gives a new instance with a fresh
             // View1ViewModel.
-            vm.CreateAndShowViewInRegion("MainRegion", typeof(View1));
+            viewManager.CreateAndShowViewInRegion("MainRegion", typeof(View1));
         }
 
         private void ExecuteShowView2InRegionCommand()
         {
-            IViewManager vm = Resolve<IViewManager>();
+            IViewManager viewManager = Resolve<IViewManager>();
             // A new View2 is made at the call site and handed over already built.
-            vm.ShowViewInRegion("MainRegion", new View2());
+            viewManager.ShowViewInRegion("MainRegion", new View2());
         }
         #endregion
     }
