@@ -29,8 +29,7 @@ namespace CinchAndPrismRegions
         {
             // An empty catalog: the views are in this assembly and are shown by type, so no
             // modules are loaded.
-            ModuleCatalog catalog = new ModuleCatalog();
-            return catalog;
+            return new ModuleCatalog();
         }
 
 
